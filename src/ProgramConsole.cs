@@ -7,6 +7,7 @@ namespace Whats_My_IP
     public class ProgramConsole
     {
         private const string api = "myip-lookup.example";
+        private const string api6 = "v6.myip-lookup.example";
 
         /// <summary>
         /// Clipboard.SetText requires a single-threaded apartment thread, so this attribute must
@@ -44,7 +45,7 @@ namespace Whats_My_IP
             }
             else if (ver == "v6")
             {
-                return null;
+                return wc.DownloadString("https://" + api6);
             }
             else
             {

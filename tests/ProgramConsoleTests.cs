@@ -8,4 +8,10 @@ public class ProgramConsoleTests
     {
         Assert.Equal("127.0.0.1", ProgramConsole.GetIP("v4"));
     }
+
+    [Fact]
+    public void GetIPv6ReturnsCallersAddress()
+    {
+        Assert.Equal("::1", ProgramConsole.GetIP("v6"));
+    }
 }
